@@ -5,8 +5,6 @@ namespace SL4_RIA_Sample.Web {
     using System.ComponentModel.DataAnnotations;
     using System.ServiceModel;
     using System.ServiceModel.DomainServices.Client;
-    using System.Windows;
-    using System.Windows.Controls;
     using System.Runtime.Serialization;
     
     
