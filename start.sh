@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Installs what is missing, builds, and serves the web app at http://localhost:8080/ with nginx in
-# front of fastcgi-mono-server4, until stopped (Ctrl-C or SIGTERM).
+# front of fastcgi-mono-server4, until stopped (Ctrl-C or SIGTERM). Starts PostgreSQL where it is
+# not running, and stops it again on the way out.
 set -euo pipefail
 cd "$(dirname "$0")"
 root=$(pwd)
@@ -11,6 +12,7 @@ missing=""
 command -v mono >/dev/null || missing="$missing mono-complete"
 command -v fastcgi-mono-server4 >/dev/null || missing="$missing mono-fastcgi-server4"
 command -v nginx >/dev/null || missing="$missing nginx-light"
+command -v pg_ctlcluster >/dev/null || missing="$missing postgresql"
 if [ -n "$missing" ]; then
   apt-get update
   DEBIAN_FRONTEND=noninteractive apt-get install -y $missing
@@ -18,6 +20,18 @@ fi
 
 dotnet build "$app/SL4_RIA_Sample.Web.csproj"
 mkdir -p "$app/App_Data/Uploads" "$run"
+
+# PostgreSQL, with the northwind role, database and tables (App_Data/northwind.sql) where missing.
+cluster=$(pg_lsclusters -h | head -n 1 | awk '{print $1" "$2}')
+pg_started=""
+pg_ctlcluster $cluster status >/dev/null || { pg_ctlcluster $cluster start; pg_started=1; }
+server=""
+trap '[ -z "$server" ] || kill $server 2>/dev/null; [ ! -f "$run/nginx.pid" ] || nginx -c "$run/nginx.conf" -s stop 2>/dev/null; [ -z "$pg_started" ] || pg_ctlcluster $cluster stop' EXIT
+trap 'exit 0' INT TERM
+asdb() { su postgres -c "psql -v ON_ERROR_STOP=1 -tAc \"$1\""; }
+[ "$(asdb "SELECT 1 FROM pg_roles WHERE rolname = 'northwind'")" = 1 ] || asdb "CREATE ROLE northwind LOGIN PASSWORD 'northwind'"
+[ "$(asdb "SELECT 1 FROM pg_database WHERE datname = 'northwind'")" = 1 ] || asdb "CREATE DATABASE northwind OWNER northwind"
+PGPASSWORD=northwind PGOPTIONS="-c client_min_messages=warning" psql -q -v ON_ERROR_STOP=1 -h localhost -U northwind -d northwind -f "$app/App_Data/northwind.sql"
 
 cat > "$run/nginx.conf" <<CONF
 pid $run/nginx.pid;
@@ -40,8 +54,6 @@ http {
 }
 CONF
 nginx -c "$run/nginx.conf"
-trap 'nginx -c "$run/nginx.conf" -s stop; kill $server 2>/dev/null' EXIT
-trap 'exit 0' INT TERM
 fastcgi-mono-server4 /applications=/:"$app" /socket=tcp:127.0.0.1:9000 &
 server=$!
 echo "Serving http://localhost:8080/ (Ctrl-C stops)"

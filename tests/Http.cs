@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net.Http;
 using System.Text;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace Tests
@@ -18,7 +19,7 @@ namespace Tests
         {
             HttpResponseMessage response = Client.GetAsync("Services/SL4_RIA_Sample-Web-" + service + ".svc/json/" + operation).Result;
             status = (int)response.StatusCode;
-            return JObject.Parse(response.Content.ReadAsStringAsync().Result);
+            return Parse(response);
         }
 
         public static JArray Query(string service, string operation)
@@ -40,7 +41,7 @@ namespace Tests
             HttpResponseMessage response = Client.PostAsync("Services/SL4_RIA_Sample-Web-" + service + ".svc/json/SubmitChanges",
                 new StringContent(new JObject { { "changeSet", changeSet } }.ToString(), Encoding.UTF8, "application/json")).Result;
             status = (int)response.StatusCode;
-            return JObject.Parse(response.Content.ReadAsStringAsync().Result);
+            return Parse(response);
         }
 
         public static JArray Submit(string service, params object[] operationAndEntity)
@@ -49,6 +50,13 @@ namespace Tests
             JObject reply = Submit(service, out status, operationAndEntity);
             Assert(status == 200, reply);
             return (JArray)reply["SubmitChangesResult"];
+        }
+
+        /// <summary>Dates stay the strings the server wrote.</summary>
+        private static JObject Parse(HttpResponseMessage response)
+        {
+            return JsonConvert.DeserializeObject<JObject>(response.Content.ReadAsStringAsync().Result,
+                new JsonSerializerSettings { DateParseHandling = DateParseHandling.None });
         }
 
         private static void Assert(bool ok, JObject reply)
