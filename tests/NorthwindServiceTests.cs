@@ -45,8 +45,8 @@ namespace Tests
             JArray saved = Http.Submit(Service,
                 "Insert", Entity("Customer", "Customer_ID", customer, "Company_Name", "Company " + Unique()),
                 "Insert", Entity("Product", "Product_Name", "Product " + Unique(), "Discontinued", false));
-            saved = Http.Submit(Service, "Insert", Entity("Order", "Customer_ID", customer, "Order_Date", orderDate));
-            return new[] { Saved(saved, 0), (JObject)Http.Query(Service, "GetProducts").Last() };
+            JArray order = Http.Submit(Service, "Insert", Entity("Order", "Customer_ID", customer, "Order_Date", orderDate));
+            return new[] { Saved(order, 0), Saved(saved, 1) };
         }
 
         [Fact]
