@@ -26,7 +26,7 @@ namespace Tests
         {
             int status;
             JObject reply = Get(service, operation, out status);
-            Assert(status == 200, reply);
+            EnsureOk(status == 200, reply);
             string name = operation.Split('?')[0] + "Result";
             return (JArray)reply[name]["RootResults"];
         }
@@ -48,7 +48,7 @@ namespace Tests
         {
             int status;
             JObject reply = Submit(service, out status, operationAndEntity);
-            Assert(status == 200, reply);
+            EnsureOk(status == 200, reply);
             return (JArray)reply["SubmitChangesResult"];
         }
 
@@ -59,7 +59,7 @@ namespace Tests
                 new JsonSerializerSettings { DateParseHandling = DateParseHandling.None });
         }
 
-        private static void Assert(bool ok, JObject reply)
+        private static void EnsureOk(bool ok, JObject reply)
         {
             if (!ok)
                 throw new InvalidOperationException(reply.ToString());
