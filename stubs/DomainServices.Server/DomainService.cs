@@ -67,14 +67,7 @@ namespace System.ServiceModel.DomainServices.Server
                         && m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == entityType);
                 if (method == null)
                     throw new InvalidOperationException(prefix + " of " + entityType.Name + " is not supported by " + this.GetType().Name + ".");
-                try
-                {
-                    method.Invoke(this, new object[] { entry.Entity });
-                }
-                catch (TargetInvocationException e)
-                {
-                    throw e.InnerException;
-                }
+                method.Invoke(this, new object[] { entry.Entity });
             }
             return this.PersistChangeSet();
         }

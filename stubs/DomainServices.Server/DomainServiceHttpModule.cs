@@ -100,15 +100,7 @@ namespace System.ServiceModel.DomainServices.Hosting
             if (method == null || method.ReturnType == typeof(void) || method.DeclaringType == typeof(DomainService))
                 return Fault(context, 404, "No such operation: " + operation + ".");
             object[] arguments = method.GetParameters().Select(p => Convert(context.Request.QueryString[p.Name], p.ParameterType)).ToArray();
-            List<object> results;
-            try
-            {
-                results = ((IEnumerable)method.Invoke(service, arguments)).Cast<object>().ToList();
-            }
-            catch (TargetInvocationException e)
-            {
-                throw e.InnerException;
-            }
+            List<object> results = ((IEnumerable)method.Invoke(service, arguments)).Cast<object>().ToList();
             return new Dictionary<string, object>
             {
                 { operation + "Result", new Dictionary<string, object> { { "TotalCount", results.Count }, { "RootResults", results.Select(ToJson) } } }
