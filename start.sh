@@ -44,6 +44,11 @@ http {
   server {
     listen 127.0.0.1:8080;
     root $app;
+    # As under IIS, ASP.NET's private folders are not served: App_Data holds the uploads, which
+    # the host would otherwise run as pages (.aspx), and bin the app's assemblies.
+    location ~* ^/(App_Data|bin)(/|$) {
+      return 404;
+    }
     location / {
       include /etc/nginx/fastcgi_params;
       fastcgi_param PATH_INFO "";

@@ -27,6 +27,7 @@ namespace Tests
 
                 Assert.Equal(content, File.ReadAllBytes(path));
                 Assert.Contains(name, Http.Query(Service, "GetFiles").Select(f => (string)f["FileName"]));
+                Assert.Equal(404, Http.StatusOf("App_Data/Uploads/" + name));
             }
             finally
             {

@@ -52,6 +52,11 @@ namespace Tests
             return (JArray)reply["SubmitChangesResult"];
         }
 
+        public static int StatusOf(string path)
+        {
+            return (int)Client.GetAsync(path).Result.StatusCode;
+        }
+
         /// <summary>Dates stay the strings the server wrote.</summary>
         private static JObject Parse(HttpResponseMessage response)
         {
