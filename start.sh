@@ -39,6 +39,8 @@ error_log $run/nginx-error.log;
 events {}
 http {
   access_log off;
+  # Request size is left to ASP.NET (maxRequestLength), as under IIS; nginx would cap it at 1 MB.
+  client_max_body_size 0;
   client_body_temp_path $run;
   fastcgi_temp_path $run;
   server {

@@ -19,7 +19,8 @@ namespace Tests
         public void UploadedFileIsWrittenAndListed()
         {
             string name = "upload-" + Guid.NewGuid().ToString("N") + ".bin";
-            byte[] content = { 0, 1, 2, 250, 255 };
+            // Over 1 MB, as a photo may be.
+            byte[] content = Enumerable.Range(0, 1500000).Select(i => (byte)i).ToArray();
             string path = Path.Combine(Http.AppFolder("App_Data/Uploads"), name);
             try
             {
