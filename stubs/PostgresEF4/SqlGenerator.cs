@@ -27,22 +27,17 @@ namespace PostgresEF4
             if (insert != null)
             {
                 List<DbSetClause> clauses = insert.SetClauses.Cast<DbSetClause>().ToList();
-                return "INSERT INTO " + this.Target(insert.Target) + (clauses.Count == 0 ? " DEFAULT VALUES" :
+                return "INSERT INTO " + this.From(insert.Target) + (clauses.Count == 0 ? " DEFAULT VALUES" :
                     " (" + string.Join(", ", clauses.Select(c => Quote(((DbPropertyExpression)c.Property).Property.Name)))
                     + ") VALUES (" + string.Join(", ", clauses.Select(c => this.Sql(c.Value))) + ")") + this.Returning(insert.Returning);
             }
             DbUpdateCommandTree update = tree as DbUpdateCommandTree;
             if (update != null)
-                return "UPDATE " + this.Target(update.Target) + " SET " + string.Join(", ", update.SetClauses.Cast<DbSetClause>()
+                return "UPDATE " + this.From(update.Target) + " SET " + string.Join(", ", update.SetClauses.Cast<DbSetClause>()
                     .Select(c => Quote(((DbPropertyExpression)c.Property).Property.Name) + " = " + this.Sql(c.Value)))
                     + " WHERE " + this.Sql(update.Predicate) + this.Returning(update.Returning);
             DbDeleteCommandTree delete = (DbDeleteCommandTree)tree;
-            return "DELETE FROM " + this.Target(delete.Target) + " WHERE " + this.Sql(delete.Predicate);
-        }
-
-        private string Target(DbExpressionBinding target)
-        {
-            return this.Sql(target.Expression) + " AS " + Quote(target.VariableName);
+            return "DELETE FROM " + this.From(delete.Target) + " WHERE " + this.Sql(delete.Predicate);
         }
 
         private string Returning(DbExpression returning)
