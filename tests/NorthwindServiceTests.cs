@@ -67,8 +67,9 @@ namespace Tests
             int product = (int)Saved(second, 0)["Product_ID"], order = (int)Saved(second, 1)["Order_ID"];
             Http.Submit(Service, "Insert", Entity("Order_Detail", "Order_ID", order, "Product_ID", product, "Unit_Price", 14m, "Quantity", 12, "Discount", 0.25f));
 
-            Assert.Equal(name, (string)Rows("GetCategories", "Category_ID", category).Single()["Category_Name"]);
-            Assert.Equal("AQID", (string)Rows("GetCategories", "Category_ID", category).Single()["Picture"]);
+            JToken savedCategory = Rows("GetCategories", "Category_ID", category).Single();
+            Assert.Equal(name, (string)savedCategory["Category_Name"]);
+            Assert.Equal("AQID", (string)savedCategory["Picture"]);
             Assert.Equal(name, (string)Rows("GetCustomers", "Customer_ID", customer).Single()["Company_Name"]);
             Assert.Equal("1992-05-01T00:00:00", (string)Rows("GetEmployees", "Employee_ID", employee).Single()["Hire_Date"]);
             Assert.Equal(name, (string)Rows("GetShippers", "Shipper_ID", shipper).Single()["Company_Name"]);
