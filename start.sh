@@ -5,7 +5,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 root=$(pwd)
-app="$root/001_SL4RIASampleWeb"
+app="$root/SL4_RIA_Sample.Web"
 run="$root/.run"
 
 missing=""

@@ -74,9 +74,9 @@ namespace Tests
         public static string AppFolder(string relative)
         {
             for (DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); dir != null; dir = dir.Parent)
-                if (Directory.Exists(Path.Combine(dir.FullName, "001_SL4RIASampleWeb")))
-                    return Path.Combine(dir.FullName, "001_SL4RIASampleWeb", relative);
-            throw new DirectoryNotFoundException("001_SL4RIASampleWeb");
+                if (Directory.Exists(Path.Combine(dir.FullName, "SL4_RIA_Sample.Web")))
+                    return Path.Combine(dir.FullName, "SL4_RIA_Sample.Web", relative);
+            throw new DirectoryNotFoundException("SL4_RIA_Sample.Web");
         }
     }
 }
