@@ -14,8 +14,7 @@ namespace SL4_RIA_Sample.Web
         public static void HandleFile(WebFile file)
         {
             string path = WebConfigurationManager.AppSettings["UploadDir"];
-            var resolvedUploadDir = HttpContext.Current.Server.MapPath(path);
-            File.WriteAllBytes(Path.Combine(resolvedUploadDir, file.FileName), file.FileContent ?? new byte[0]);
+            File.WriteAllBytes(Path.Combine(HttpContext.Current.Server.MapPath(path), file.FileName), file.FileContent ?? new byte[0]);
         }
     }
 }

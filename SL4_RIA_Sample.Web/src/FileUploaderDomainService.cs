@@ -26,10 +26,9 @@ namespace SL4_RIA_Sample.Web
                 return files.AsQueryable();
             // MapPath turns the virtual or relative setting into a physical path; it needs a
             // current HTTP request.
-            var resolvedUploadDir = HttpContext.Current.Server.MapPath(path);
-            DirectoryInfo dir = new DirectoryInfo(resolvedUploadDir);
-            foreach (FileInfo temp in dir.GetFiles())
-                files.Add(new WebFile { FileName = temp.Name });
+            DirectoryInfo dir = new DirectoryInfo(HttpContext.Current.Server.MapPath(path));
+            foreach (FileInfo fileInfo in dir.GetFiles())
+                files.Add(new WebFile { FileName = fileInfo.Name });
             return files.AsQueryable();
         }
         public void InsertFile (WebFile file)
